@@ -69,7 +69,7 @@ namespace nwModel
                 ReportPropertyChanging("OrderDate");
                 // The value is stored as an unspecified kind, and the final true lets null
                 // through, matching the nullable column; leaving a date empty is valid.
-                _OrderDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, global::System.DateTimeKind.Unspecified, true);
+                _OrderDate = global::nwModel.Facets.SetValidValue(value, global::System.DateTimeKind.Unspecified, true);
                 ReportPropertyChanged("OrderDate");
             }
         }
@@ -91,7 +91,7 @@ namespace nwModel
                 ReportPropertyChanging("RequiredDate");
                 // Same rule as the order date: null is accepted and the stored kind is
                 // unspecified, so any time zone meaning is lost on assignment.
-                _RequiredDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, global::System.DateTimeKind.Unspecified, true);
+                _RequiredDate = global::nwModel.Facets.SetValidValue(value, global::System.DateTimeKind.Unspecified, true);
                 ReportPropertyChanged("RequiredDate");
             }
         }
@@ -113,7 +113,7 @@ namespace nwModel
                 ReportPropertyChanging("ShippedDate");
                 // A null here is allowed and is the only sign in this class that an order has not
                 // shipped yet; nothing checks it against the order or required date.
-                _ShippedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, global::System.DateTimeKind.Unspecified, true);
+                _ShippedDate = global::nwModel.Facets.SetValidValue(value, global::System.DateTimeKind.Unspecified, true);
                 ReportPropertyChanged("ShippedDate");
             }
         }
@@ -135,7 +135,7 @@ namespace nwModel
                 ReportPropertyChanging("Freight");
                 // Precision 19 and scale 4 follow the store column, so a value such as 12.34567
                 // carries more decimals than the column holds; null is accepted.
-                _Freight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, 19, 4);
+                _Freight = global::nwModel.Facets.SetValidValue(value, 19, 4);
                 ReportPropertyChanged("Freight");
             }
         }
@@ -157,7 +157,7 @@ namespace nwModel
                 ReportPropertyChanging("ShipName");
                 // True allows null, and 40 is the longest accepted length; a 41 character name is
                 // rejected here on assignment instead of failing at save time.
-                _ShipName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, 40);
+                _ShipName = global::nwModel.Facets.SetValidValue(value, true, 40);
                 ReportPropertyChanged("ShipName");
             }
         }
@@ -179,7 +179,7 @@ namespace nwModel
                 ReportPropertyChanging("ShipAddress");
                 // The address allows null and up to 60 characters, the widest of the shipping text
                 // fields.
-                _ShipAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, 60);
+                _ShipAddress = global::nwModel.Facets.SetValidValue(value, true, 60);
                 ReportPropertyChanged("ShipAddress");
             }
         }
@@ -201,7 +201,7 @@ namespace nwModel
                 ReportPropertyChanging("ShipCity");
                 // City, region and country share the 15 character limit, so a longer name such as
                 // a full formal place name is rejected on assignment.
-                _ShipCity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, 15);
+                _ShipCity = global::nwModel.Facets.SetValidValue(value, true, 15);
                 ReportPropertyChanged("ShipCity");
             }
         }
@@ -221,7 +221,7 @@ namespace nwModel
             set
             {
                 ReportPropertyChanging("ShipRegion");
-                _ShipRegion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, 15);
+                _ShipRegion = global::nwModel.Facets.SetValidValue(value, true, 15);
                 ReportPropertyChanged("ShipRegion");
             }
         }
@@ -243,7 +243,7 @@ namespace nwModel
                 ReportPropertyChanging("ShipPostalCode");
                 // The postal code allows null and at most 10 characters, enough for a 5+4 code
                 // with its hyphen.
-                _ShipPostalCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, 10);
+                _ShipPostalCode = global::nwModel.Facets.SetValidValue(value, true, 10);
                 ReportPropertyChanged("ShipPostalCode");
             }
         }
@@ -263,7 +263,7 @@ namespace nwModel
             set
             {
                 ReportPropertyChanging("ShipCountry");
-                _ShipCountry = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, 15);
+                _ShipCountry = global::nwModel.Facets.SetValidValue(value, true, 15);
                 ReportPropertyChanged("ShipCountry");
             }
         }

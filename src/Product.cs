@@ -69,7 +69,7 @@ namespace nwModel
                 ReportPropertyChanging("ProductName");
                 // False forbids null, so unlike the other text fields the name must always be
                 // given, and it may not exceed 40 characters.
-                _ProductName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, 40);
+                _ProductName = global::nwModel.Facets.SetValidValue(value, false, 40);
                 ReportPropertyChanged("ProductName");
             }
         }
@@ -90,7 +90,7 @@ namespace nwModel
             {
                 ReportPropertyChanging("QuantityPerUnit");
                 // Null is accepted; at most 20 characters of free text describing the unit.
-                _QuantityPerUnit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, 20);
+                _QuantityPerUnit = global::nwModel.Facets.SetValidValue(value, true, 20);
                 ReportPropertyChanged("QuantityPerUnit");
             }
         }
@@ -112,7 +112,7 @@ namespace nwModel
                 ReportPropertyChanging("UnitPrice");
                 // Same precision and scale as freight on orders: 19 digits with 4 after the point,
                 // and null is accepted.
-                _UnitPrice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, 19, 4);
+                _UnitPrice = global::nwModel.Facets.SetValidValue(value, 19, 4);
                 ReportPropertyChanged("UnitPrice");
             }
         }
