@@ -28,7 +28,8 @@ namespace Example
             noodles.UnitPrice = 9.8m;
             noodles.Categories = new nwModel.Category { CategoryID = 5 };
             noodles.Suppliers = new nwModel.Supplier { SupplierID = 20 };
-            foreach (nwModel.Product product in new[] { cheese, noodles })
+            nwModel.Product[] products = { cheese, noodles };
+            foreach (nwModel.Product product in products)
             {
                 nwModel.Order_Detail line = new nwModel.Order_Detail { OrderID = order.OrderID, ProductID = product.ProductID };
                 order.Order_Details.Add(line);
@@ -40,7 +41,7 @@ namespace Example
             global::System.Console.WriteLine("  customer {0}, employee {1}, shipper {2}", order.Customers.CustomerID, order.Employees.EmployeeID, order.Shippers.ShipperID);
             foreach (nwModel.Order_Detail line in order.Order_Details)
             {
-                foreach (nwModel.Product product in new[] { cheese, noodles })
+                foreach (nwModel.Product product in products)
                 {
                     if (product.Order_Details.Contains(line))
                     {
